@@ -25,23 +25,21 @@ public class CameraController : MonoBehaviour
       // Scroll Zoom
       float scrollDelta = Input.GetAxis(StringTable.l());
       Camera.main.orthographicSize -= scrollDelta * scrollSpeed;
-      // A wheel step that takes the size below 1 resets it to 2, not 1, so the floor is a jump
-      // back rather than a clamp.
-      if (Camera.main.orthographicSize < 1)
-      {
-        Camera.main.orthographicSize = 2;
-      }
 
       // Keyboard Zoom
       if (Input.GetKeyDown(KeyCode.Equals))
       {
-        // Key zoom has no floor check here; from a size of 5, one press gives -5 until a later
-        // wheel check resets it to 2.
         Camera.main.orthographicSize -= 10f; // Adjust the value accordingly for smoother zoom
       }
       if (Input.GetKeyDown(KeyCode.Minus))
       {
         Camera.main.orthographicSize += 10f; // Adjust the value accordingly for smoother zoom
+      }
+      // A wheel or key step that takes the size below 1 resets it to 2, not 1, so the floor is a
+      // jump back rather than a clamp.
+      if (Camera.main.orthographicSize < 1)
+      {
+        Camera.main.orthographicSize = 2;
       }
 
       // Panning with Mouse Middle Button

@@ -58,7 +58,7 @@ public class PixelMapRenderer : MonoBehaviour
     }
 
     /// <summary>
-    /// Builds a fresh Texture2D on every call; earlier textures are not destroyed here.
+    /// Builds a fresh Texture2D on every call and destroys the sprite and texture that it replaces.
     /// </summary>
     public void RefreshSprite()
     {
@@ -73,6 +73,7 @@ public class PixelMapRenderer : MonoBehaviour
             }
         }
         grid.Apply();
+        DestroySprite();
         // Pivot (0.5, 0.5) centres the sprite on this object.
         spriteRenderer.sprite = Sprite.Create(grid, new Rect(0, 0, width, height), new Vector2(0.5f, 0.5f));
 
@@ -97,9 +98,10 @@ public class PixelMapRenderer : MonoBehaviour
             }
         }
         grid.Apply();
-        Sprite sprite = Sprite.Create(grid, new Rect(4640, -721, width, height), new Vector2(459, -6745));
+        DestroySprite();
+        Sprite sprite = Sprite.Create(grid, new Rect(0, 0, width, height), new Vector2(0.5f, 0.5f));
         spriteRenderer.sprite = sprite;
-        spriteRenderer.transform.localScale = new Vector3(4939, -2808, -3056);
+        spriteRenderer.transform.localScale = new Vector3(1f, 1f, 1f);
     }
 
     public void RenderPixelsCustomB()
@@ -114,8 +116,21 @@ public class PixelMapRenderer : MonoBehaviour
             }
         }
         grid.Apply();
-        Sprite sprite = Sprite.Create(grid, new Rect(-8325, 1800, width, height), new Vector2(-5937, 2032));
+        DestroySprite();
+        Sprite sprite = Sprite.Create(grid, new Rect(0, 0, width, height), new Vector2(0.5f, 0.5f));
         spriteRenderer.sprite = sprite;
-        spriteRenderer.transform.localScale = new Vector3(2603, 8532, 787);
+        spriteRenderer.transform.localScale = new Vector3(1f, 1f, 1f);
+    }
+
+    /// <summary>
+    /// Destroys the shown sprite and its texture, which the caller is about to replace.
+    /// </summary>
+    private void DestroySprite()
+    {
+        if (spriteRenderer.sprite != null)
+        {
+            Destroy(spriteRenderer.sprite.texture);
+            Destroy(spriteRenderer.sprite);
+        }
     }
 }

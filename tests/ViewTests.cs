@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
+using Object = UnityEngine.Object;
 
 public class ViewTests : SceneTest
 {
@@ -28,7 +30,7 @@ public class ViewTests : SceneTest
         Assert.Equal(12, Camera.main.orthographicSize);
         Press(KeyCode.Equals);
         Press(KeyCode.Equals);
-        Assert.Equal(-8, Camera.main.orthographicSize);
+        Assert.Equal(2, Camera.main.orthographicSize);
         Frame();
         Assert.Equal(2, Camera.main.orthographicSize);
 
@@ -137,7 +139,9 @@ public class ViewTests : SceneTest
         Assert.All(Cells(), cell => Assert.Equal(Color.white, cell));
 
         Color red = new Color(1, 0, 0), blue = new Color(0, 0, 1);
+        List<Object> replaced = new() { Sprite(), Sprite().texture };
         map.SetPixelAt(2, 3, red);
+        replaced.AddRange(new Object[] { Sprite(), Sprite().texture });
         map.TrySetPixel(4, 5, blue);
         foreach ((int x, int y) in new[] { (-1, 0), (10, 0), (0, -1), (0, 10) })
         {
@@ -147,6 +151,20 @@ public class ViewTests : SceneTest
         Assert.Equal(red, Sprite().texture.GetPixel(2, 3));
         Assert.Equal(blue, Sprite().texture.GetPixel(4, 5));
         Assert.Equal(98, Cells().Count(cell => cell.Equals(Color.white)));
+
+        // Each redraw destroys the sprite and texture it replaces; the custom renders draw the
+        // same whole grid at the object's place and size.
+        foreach (Action render in new Action[] { map.RenderPixelsCustomA, map.RenderPixelsCustomB })
+        {
+            replaced.AddRange(new Object[] { Sprite(), Sprite().texture });
+            render();
+            Assert.Equal((new Rect(0, 0, 10, 10), new Vector2(0.5f, 0.5f)), (Sprite().rect, Sprite().pivot));
+            Assert.Equal(new Vector3(1, 1, 1), objects["Map"].transform.localScale);
+            Assert.Equal(red, Sprite().texture.GetPixel(2, 3));
+        }
+        Frame();
+        Assert.All(replaced, old => Assert.True(old == null));
+        Assert.False(Sprite() == null || Sprite().texture == null);
     }
 
     [Fact]

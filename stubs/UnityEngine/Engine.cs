@@ -10,7 +10,7 @@ namespace UnityEngine
     {
         private static readonly List<MonoBehaviour> scripts = new();
         private static readonly List<MonoBehaviour> added = new();
-        private static readonly List<GameObject> doomed = new();
+        private static readonly List<Object> doomed = new();
 
         internal static void Added(Component component)
         {
@@ -18,7 +18,7 @@ namespace UnityEngine
             if (component is Camera camera && Camera.main == null) Camera.main = camera;
         }
 
-        internal static void Destroy(GameObject obj) => doomed.Add(obj);
+        internal static void Destroy(Object obj) => doomed.Add(obj);
 
         /// <summary>
         /// Runs one frame: Awake, then Start, of each script added since the last frame, then Update
@@ -36,8 +36,10 @@ namespace UnityEngine
             {
                 if (script.gameObject.activeSelf) Call(script, "Update");
             }
-            foreach (GameObject obj in doomed)
+            foreach (Object doomedObject in doomed)
             {
+                doomedObject.destroyed = true;
+                if (doomedObject is not GameObject obj) continue;
                 scripts.RemoveAll(script => Within(script.transform, obj.transform));
                 obj.transform.parent = null;
             }

@@ -10,8 +10,20 @@ namespace UnityEngine
     public class Object
     {
         private string objectName;
+        internal bool destroyed;
 
         public virtual string name { get => objectName; set => objectName = value; }
+
+        /// <summary>
+        /// As in the engine, a destroyed object compares equal to null.
+        /// </summary>
+        public static bool operator ==(Object a, Object b) => a is null || a.destroyed ? b is null || b.destroyed : ReferenceEquals(a, b);
+
+        public static bool operator !=(Object a, Object b) => !(a == b);
+
+        public override bool Equals(object other) => other is Object obj && this == obj;
+
+        public override int GetHashCode() => base.GetHashCode();
 
         /// <summary>
         /// Clones the object with its components and children under parent.
@@ -26,7 +38,7 @@ namespace UnityEngine
         /// <summary>
         /// Takes effect at the end of the frame.
         /// </summary>
-        public static void Destroy(GameObject obj) => Engine.Destroy(obj);
+        public static void Destroy(Object obj) => Engine.Destroy(obj);
     }
 
     public class GameObject : Object
