@@ -20,7 +20,7 @@ internal partial class StringTable
 	}
 
 	/// <summary>
-	/// The second part's name for Decode.
+	/// The name that the GetEntry accessors in StringTable.Entries.cs use for Decode.
 	/// </summary>
 	private static string Load(int index, int offset, int length)
 	{
