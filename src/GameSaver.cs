@@ -11,7 +11,7 @@ public class GameSaver : MonoBehaviour
 {
     public TMP_InputField saveName;
 
-    public void ch()
+    public void SaveGame()
     {
         GameSaveData data = new GameSaveData { map = SceneManager.GetActiveScene().name };
         File.WriteAllText(Path.Combine(Application.persistentDataPath, saveName.text + StringTable.ghj()), JsonUtility.ToJson(data));

@@ -201,7 +201,7 @@ public class MenuController : MonoBehaviour // This handles a lot of universal i
 
             if (isSaving)
             {
-                save.ch();
+                save.SaveGame();
                 isSaving = false;
             }
 
