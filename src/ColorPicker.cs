@@ -14,16 +14,16 @@ public class colorPicker : MonoBehaviour
   private Slider hueSlider;
 
   private Texture2D hueTexture;
-  private Texture2D texv;
-  private Texture2D texc;
+  private Texture2D satValTexture;
+  private Texture2D outputTexture;
 
   public float currHue, currSat, currVal;
   [SerializeField]
   public Color currColor;
 
   /// <summary>
-  /// Hue must exist before the square is drawn from currHue, and texc must be created before
-  /// UpdateOutputImage writes into it.
+  /// Hue must exist before the square is drawn from currHue, and outputTexture must be created
+  /// before UpdateOutputImage writes into it.
   /// </summary>
   void Start()
   {
@@ -42,7 +42,7 @@ public class colorPicker : MonoBehaviour
     for (int i = 0; i < hueTexture.height; i++)
     {
       // Hue runs 0 to 15/16 up the strip, so pixel 8 is hue 0.5; the top never reaches 1.
-      hueTexture.SetPixel(0, i, Color.HSVToRGB((float)i / (float)hueTexture.height, 1, 1));
+      hueTexture.SetPixel(0, i, Color.HSVToRGB((float)i / hueTexture.height, 1, 1));
     }
     hueTexture.Apply();
     currHue = 0;
@@ -52,50 +52,50 @@ public class colorPicker : MonoBehaviour
 
   private void CreateSVImage()
   {
-    texv = new Texture2D(16, 16);
-    texv.wrapMode = TextureWrapMode.Clamp;
-    texv.name = StringTable.bx();
+    satValTexture = new Texture2D(16, 16);
+    satValTexture.wrapMode = TextureWrapMode.Clamp;
+    satValTexture.name = StringTable.bx();
 
-    for (int i = 0; i < texv.height; i++)
+    for (int i = 0; i < satValTexture.height; i++)
     {
-      for (int j = 0; j < texv.width; j++)
+      for (int j = 0; j < satValTexture.width; j++)
       {
         // Saturation grows along x and value along y, each as index over 16, so the corner pixel
         // (15,15) is saturation and value 0.9375.
-        texv.SetPixel(j, i, Color.HSVToRGB(currHue, (float)j / (float)texv.width, (float)i / (float)texv.height));
+        satValTexture.SetPixel(j, i, Color.HSVToRGB(currHue, (float)j / satValTexture.width, (float)i / satValTexture.height));
       }
     }
-    texv.Apply();
+    satValTexture.Apply();
     // Saturation and value start at 0, so the first output colour is black whatever the hue.
     currSat = 0;
     currVal = 0;
-    satValImage.texture = texv;
+    satValImage.texture = satValTexture;
   }
 
   private void CreateOutputImage()
   {
-    texc = new Texture2D(1, 16);
-    texc.wrapMode = TextureWrapMode.Clamp;
-    texc.name = StringTable.by();
+    outputTexture = new Texture2D(1, 16);
+    outputTexture.wrapMode = TextureWrapMode.Clamp;
+    outputTexture.name = StringTable.by();
 
     Color c = Color.HSVToRGB(currHue, currSat, currVal);
-    for (int i = 0; i < texc.height; i++)
+    for (int i = 0; i < outputTexture.height; i++)
     {
-      texc.SetPixel(0, i, c);
+      outputTexture.SetPixel(0, i, c);
     }
-    texc.Apply();
-    outputImage.texture = texc;
+    outputTexture.Apply();
+    outputImage.texture = outputTexture;
   }
 
   private void UpdateOutputImage()
   {
     currColor = Color.HSVToRGB(currHue, currSat, currVal);
 
-    for (int i = 0; i < texc.height; i++)
+    for (int i = 0; i < outputTexture.height; i++)
     {
-      texc.SetPixel(0, i, currColor);
+      outputTexture.SetPixel(0, i, currColor);
     }
-    texc.Apply();
+    outputTexture.Apply();
   }
 
   /// <summary>
@@ -112,16 +112,16 @@ public class colorPicker : MonoBehaviour
   {
     currHue = hueSlider.value;
 
-    for (int i = 0; i < texv.height; i++)
+    for (int i = 0; i < satValTexture.height; i++)
     {
-      for (int j = 0; j < texv.width; j++)
+      for (int j = 0; j < satValTexture.width; j++)
       {
-        texv.SetPixel(j, i, Color.HSVToRGB(currHue, (float)j / (float)texv.width, (float)i / (float)texv.height));
+        satValTexture.SetPixel(j, i, Color.HSVToRGB(currHue, (float)j / satValTexture.width, (float)i / satValTexture.height));
       }
 
       // Apply and the output refresh sit inside the row loop, so they run once per row, 16 times
       // per call.
-      texv.Apply();
+      satValTexture.Apply();
       UpdateOutputImage();
     }
   }
