@@ -77,13 +77,8 @@ public class PixelMapRenderer : MonoBehaviour
         // Pivot (0.5, 0.5) centres the sprite on this object.
         spriteRenderer.sprite = Sprite.Create(grid, new Rect(0, 0, width, height), new Vector2(0.5f, 0.5f));
 
-        // Calculate scaling factors
-        float scaleX = 1f;
-        // Both scales are fixed at 1, so the localScale set below is always (1, 1, 1).
-        float scaleY = 1f;
-
         // Adjust the local scale (resize the grid visually)
-        transform.localScale = new Vector3(scaleX, scaleY, 1f);
+        transform.localScale = new Vector3(1f, 1f, 1f);
     }
 
     public void RenderPixelsCustomA()
@@ -99,8 +94,7 @@ public class PixelMapRenderer : MonoBehaviour
         }
         grid.Apply();
         DestroySprite();
-        Sprite sprite = Sprite.Create(grid, new Rect(0, 0, width, height), new Vector2(0.5f, 0.5f));
-        spriteRenderer.sprite = sprite;
+        spriteRenderer.sprite = Sprite.Create(grid, new Rect(0, 0, width, height), new Vector2(0.5f, 0.5f));
         spriteRenderer.transform.localScale = new Vector3(1f, 1f, 1f);
     }
 
@@ -117,8 +111,7 @@ public class PixelMapRenderer : MonoBehaviour
         }
         grid.Apply();
         DestroySprite();
-        Sprite sprite = Sprite.Create(grid, new Rect(0, 0, width, height), new Vector2(0.5f, 0.5f));
-        spriteRenderer.sprite = sprite;
+        spriteRenderer.sprite = Sprite.Create(grid, new Rect(0, 0, width, height), new Vector2(0.5f, 0.5f));
         spriteRenderer.transform.localScale = new Vector3(1f, 1f, 1f);
     }
 

@@ -13,18 +13,17 @@ public class leaderNames : MonoBehaviour // All canon leader names in the game
 
     public leaderNames()
     {
-        List<string> list = leaderName;
-        list.Add(StringTable.fen());
-        list.Add(StringTable.fdv());
-        list.Add(StringTable.fdw());
-        list.Add(StringTable.fdz());
-        list.Add(StringTable.fdx());
-        list.Add(StringTable.fej());
-        list.Add(StringTable.feb());
-        list.Add(StringTable.fgn());
-        list.Add(StringTable.fdy());
-        list.Add(StringTable.ghf());
-        list.Add(StringTable.ghg());
-        list.Add(StringTable.fuo());
+        leaderName.Add(StringTable.fen());
+        leaderName.Add(StringTable.fdv());
+        leaderName.Add(StringTable.fdw());
+        leaderName.Add(StringTable.fdz());
+        leaderName.Add(StringTable.fdx());
+        leaderName.Add(StringTable.fej());
+        leaderName.Add(StringTable.feb());
+        leaderName.Add(StringTable.fgn());
+        leaderName.Add(StringTable.fdy());
+        leaderName.Add(StringTable.ghf());
+        leaderName.Add(StringTable.ghg());
+        leaderName.Add(StringTable.fuo());
     }
 }
