@@ -51,8 +51,8 @@ public class SaveLoadPanel : MonoBehaviour
         List<string> list = new();
         if (Directory.Exists(savePath))
         {
-            string[] array = Directory.GetFiles(savePath, StringTable.ghk() + fileEx);
-            foreach(string path in array)
+            string[] files = Directory.GetFiles(savePath, StringTable.ghk() + fileEx);
+            foreach(string path in files)
             {
                 list.Add(Path.GetFileNameWithoutExtension(path));
             }
@@ -154,8 +154,8 @@ public class SaveLoadPanel : MonoBehaviour
         List<string> list = new();
         if (Directory.Exists(savePath))
         {
-            string[] array = Directory.GetFiles(savePath, StringTable.ghi() + fileEx);
-            foreach (string path in array)
+            string[] files = Directory.GetFiles(savePath, StringTable.ghi() + fileEx);
+            foreach (string path in files)
             {
                 list.Add(Path.GetFileNameWithoutExtension(path));
             }
@@ -168,8 +168,8 @@ public class SaveLoadPanel : MonoBehaviour
         List<string> list = new();
         if (Directory.Exists(savePath))
         {
-            string[] array = Directory.GetFiles(savePath, StringTable.ghn() + fileEx);
-            foreach (string path in array)
+            string[] files = Directory.GetFiles(savePath, StringTable.ghn() + fileEx);
+            foreach (string path in files)
             {
                 list.Add(Path.GetFileNameWithoutExtension(path));
             }
